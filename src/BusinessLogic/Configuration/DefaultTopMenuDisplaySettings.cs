@@ -1,0 +1,9 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class DefaultTopMenuDisplaySettings : TopMenuBaseDisplaySettings
+    {
+        public DefaultTopMenuDisplaySettings()
+        {
+        }
+    }
+}

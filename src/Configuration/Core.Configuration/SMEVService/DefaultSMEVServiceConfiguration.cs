@@ -1,0 +1,9 @@
+namespace IS.GTNExpert.Core.Configuration.SMEVService
+{
+    /// <summary>
+    /// Конфигурация СМЭВ. По умолчанию
+    /// </summary>
+    public class DefaultSMEVServiceConfiguration : Base.BaseSMEVServiceConfiguration
+    {
+    }
+}

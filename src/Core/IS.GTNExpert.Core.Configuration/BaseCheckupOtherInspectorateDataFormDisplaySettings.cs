@@ -1,0 +1,18 @@
+using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.Common.Configuration.Attributes;
+
+namespace IS.GTNExpert.Core.Configuration
+{
+    [ConfigurationForm]
+    public class BaseCheckupOtherInspectorateDataFormDisplaySettings
+    {
+        public BaseCheckupOtherInspectorateDataFormDisplaySettings()
+        {
+            IsUsePrint = new DisplayElement();
+        }
+
+        // Печать протокола
+        public DisplayElement IsUsePrint { get; set; }
+
+    }
+}

@@ -1,0 +1,8 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class DefaultCarListOnCarDataFormDisplaySettings : BaseCarListOnCarDataFormDisplaySettings
+    {
+        public DefaultCarListOnCarDataFormDisplaySettings()
+            : base() { }
+    }
+}

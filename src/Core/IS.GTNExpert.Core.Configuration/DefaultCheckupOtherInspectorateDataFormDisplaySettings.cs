@@ -1,0 +1,11 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class DefaultCheckupOtherInspectorateDataFormDisplaySettings : BaseCheckupOtherInspectorateDataFormDisplaySettings
+    {
+        public DefaultCheckupOtherInspectorateDataFormDisplaySettings()
+            : base()
+        {
+            IsUsePrint.IsUsed = true;
+        }
+    }
+}

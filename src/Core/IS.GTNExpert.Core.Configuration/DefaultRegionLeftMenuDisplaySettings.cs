@@ -1,0 +1,8 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class DefaultRegionLeftMenuDisplaySettings : BaseLeftMenuDisplaySettings
+    {
+        public DefaultRegionLeftMenuDisplaySettings()
+            : base() { }
+    }
+}

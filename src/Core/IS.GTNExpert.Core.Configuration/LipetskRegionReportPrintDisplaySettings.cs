@@ -1,0 +1,6 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class LipetskRegionReportPrintDisplaySettings : BasicReportPrintDisplaySettings
+    {
+    }
+}

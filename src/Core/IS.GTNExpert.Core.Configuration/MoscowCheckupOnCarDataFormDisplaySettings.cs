@@ -1,0 +1,8 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class MoscowCheckupOnCarDataFormDisplaySettings : BaseCheckupOnCarDataFormDisplaySettings
+    {
+        public MoscowCheckupOnCarDataFormDisplaySettings()
+            : base() { }
+    }
+}

@@ -1,0 +1,8 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class MoscowCheckupOtherInspectorateDataFormDisplaySettings : BaseCheckupOtherInspectorateDataFormDisplaySettings
+    {
+        public MoscowCheckupOtherInspectorateDataFormDisplaySettings()
+            : base() { }
+    }
+}

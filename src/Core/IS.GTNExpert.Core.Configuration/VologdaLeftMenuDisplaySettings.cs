@@ -1,0 +1,11 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class VologdaLeftMenuDisplaySettings : BaseLeftMenuDisplaySettings
+    {
+        public VologdaLeftMenuDisplaySettings()
+            : base()
+        {
+            EcisExportReestr.IsUsed = true;
+        }
+    }
+}

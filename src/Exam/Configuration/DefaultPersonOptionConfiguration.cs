@@ -1,0 +1,10 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class DefaultPersonOptionConfiguration : BasePersonOptionConfiguration
+    {
+        public DefaultPersonOptionConfiguration()
+        {
+
+        }
+    }
+}

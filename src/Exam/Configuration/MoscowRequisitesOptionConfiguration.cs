@@ -1,0 +1,9 @@
+namespace IS.GTNExpert.Core.Configuration
+{
+    public class MoscowRequisitesOptionConfiguration : AbstractRequisitesOptionConfiguration
+    {
+        public MoscowRequisitesOptionConfiguration()
+        {
+        }
+    }
+}
