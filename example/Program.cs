@@ -1,5 +1,4 @@
 using System;
-using IS.GTNExpert.Core.Configuration;
 using IS.GTNExpert.Core.Configuration.AdministrativeViolation;
 using IS.GTNExpert.Core.Configuration.Checkup;
 using IS.GTNExpert.Core.Configuration.NSI.AddMarkRequest;
