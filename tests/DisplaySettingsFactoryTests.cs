@@ -8,6 +8,7 @@ using IS.GTNExpert.Core.Configuration.NSI.Reports;
 using IS.GTNExpert.Core.Configuration.Registration.Transit.TransitIssuanceEditForm;
 using IS.GTNExpert.Core.Configuration.SMEVService;
 using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.Common.Configuration.Attributes;
 using Xunit;
 
 namespace IS.GTNExpert.Core.Configuration.Tests
@@ -141,6 +142,7 @@ namespace IS.GTNExpert.Core.Configuration.Tests
             var settings = new TransitIssuanceEditFormDisplaySettingsFactory(region).GetDisplayFormSettings();
 
             Assert.IsType(expected, settings);
+            Assert.True(Attribute.IsDefined(settings.GetType(), typeof(ConfigurationFormAttribute)));
             Assert.All(new[] { settings.Destination, settings.OwnershipDocument, settings.OwnershipDocumentIssueDate }, element =>
             {
                 Assert.True(element.IsUsed);

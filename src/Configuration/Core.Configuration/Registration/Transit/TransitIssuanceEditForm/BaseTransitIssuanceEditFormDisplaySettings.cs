@@ -1,10 +1,12 @@
 using IS.GTNExpert.Platform.Common;
+using IS.GTNExpert.Platform.Common.Configuration.Attributes;
 
 namespace IS.GTNExpert.Core.Configuration.Registration.Transit.TransitIssuanceEditForm
 {
     /// <summary>
     /// Настройки отображения элементов формы "Выдача знака транзит"
     /// </summary>
+    [ConfigurationForm]
     public class BaseTransitIssuanceEditFormDisplaySettings
     {
         /// <summary>
