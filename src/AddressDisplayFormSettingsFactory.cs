@@ -23,7 +23,7 @@ namespace IS.GTNExpert.Core.Configuration
             {
                 switch (_region)
                 {
-                    case 77:
+                    case (byte)RegionCodeValues.Moscow:
                         return new MoscowAddressFormDisplaySettings();
                     default:
                         return new DefaultAddressFormDisplaySettings();

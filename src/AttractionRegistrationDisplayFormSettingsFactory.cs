@@ -22,9 +22,9 @@ namespace IS.GTNExpert.Core.Configuration
             {
                 switch (_region)
                 {
-                    case 50:
+                    case (byte)RegionCodeValues.MoscowRegion:
                         return new MoscowRegionAttractionRegistrationFormDisplaySettings();
-                    case 77:
+                    case (byte)RegionCodeValues.Moscow:
                         return new MoscowAttractionRegistrationFormDisplaySettings();
                     default:
                         return new DefaultAttractionRegistrationFormDisplaySettings();

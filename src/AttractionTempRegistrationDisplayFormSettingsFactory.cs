@@ -22,7 +22,7 @@ namespace IS.GTNExpert.Core.Configuration
             {
                 switch (_region)
                 {
-                    case 77:
+                    case (byte)RegionCodeValues.Moscow:
                         return new MoscowAttractionTempRegistrationFormDisplaySettings();
                     default:
                         return new DefaultAttractionTempRegistrationFormDisplaySettings();

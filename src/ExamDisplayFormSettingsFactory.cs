@@ -22,11 +22,11 @@ namespace IS.GTNExpert.Core.Configuration
             {
                 switch (_region)
                 {
-                    case 77:
+                    case (byte)RegionCodeValues.Moscow:
                         return new MoscowExamFormDisplaySettings();
-                    case 48:
+                    case (byte)RegionCodeValues.Lipetsk:
                         return new LipeckExamFormDisplaySettings();
-                    case 50:
+                    case (byte)RegionCodeValues.MoscowRegion:
                         return new MoscowRegionExamFormDisplaySettings();
                     case 71:
                         return new TulaExamFormDisplaySettings();

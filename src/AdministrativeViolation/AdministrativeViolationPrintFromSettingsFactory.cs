@@ -33,7 +33,7 @@ namespace IS.GTNExpert.Core.Configuration.AdministrativeViolation
                 {
                     case 63:
                         return new SamaraPrintAdministrativeViolationFormDisplaySettings();
-                    case 77:
+                    case (byte)RegionCodeValues.Moscow:
                         return new MoscowPrintAdministrativeViolationFormDisplaySettings();
                     case 59:
                         return new PermPrintAdministrativeViolationFormDisplaySettings();

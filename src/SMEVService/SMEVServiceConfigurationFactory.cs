@@ -31,11 +31,11 @@ namespace IS.GTNExpert.Core.Configuration.SMEVService
             {
                 switch (_region)
                 {
-                    case 48:
+                    case (byte)RegionCodeValues.Lipetsk:
                         return new LipeskSMEVServiceConfiguration();
                     case 31:
                         return new BelgorodSMEVServiceConfiguration();
-                    case 35:
+                    case (byte)RegionCodeValues.Vologda:
                         return new VologdaInformationRegisterConfiguration();
                     case 36:
                         return new VoronegInformationRegisterConfiguration();

@@ -29,7 +29,7 @@ namespace IS.GTNExpert.Core.Configuration.NSI.AddMarkRequest
         {
             try
             {
-                if (region == 77)
+                if (region == (byte)RegionCodeValues.Moscow)
                 {
                     return new MoscowAddMarkRequestEditFormDisplaySettings();
                 }

@@ -29,7 +29,7 @@ namespace IS.GTNExpert.Core.Configuration.NSI.BusinessCalendar
         {
             try
             {
-                if (_region == 77)
+                if (_region == (byte)RegionCodeValues.Moscow)
                 {
                     return new MoscowBusinessCalendarDisplaySettings();
                 }

@@ -30,7 +30,7 @@ namespace IS.GTNExpert.Core.Configuration.NSI.PersonDataForm
         {
             try
             {
-                if (region == 77)
+                if (region == (byte)RegionCodeValues.Moscow)
                 {
                     return new MoscowPersonDataFormDisplaySettings();
                 }

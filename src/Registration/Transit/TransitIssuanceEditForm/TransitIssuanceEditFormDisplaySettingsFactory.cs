@@ -30,7 +30,7 @@ namespace IS.GTNExpert.Core.Configuration.Registration.Transit.TransitIssuanceEd
         {
             try
             {
-                if (region == 77)
+                if (region == (byte)RegionCodeValues.Moscow)
                 {
                     return new MoscowTransitIssuanceEditFormDisplaySettings();
                 }
